@@ -24,9 +24,7 @@ public class SharePluginiOS {
     /// <param name="url_path">URL path.</param>
     public static int share (int type, string text, string img_path, string url_path)
     {
-        // Only the macOS editor is checked; on any other non-device platform the native call is
-        // still attempted and would fail to resolve.
-        if ( Application.platform == RuntimePlatform.OSXEditor) {
+        if ( Application.platform != RuntimePlatform.IPhonePlayer) {
             Debug.Log ("call _share()");
             return 0;
         }
